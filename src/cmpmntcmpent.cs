@@ -1340,7 +1340,7 @@ namespace ComponentCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1352,7 +1352,7 @@ namespace ComponentCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1441,7 +1441,7 @@ namespace ComponentCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1453,7 +1453,7 @@ namespace ComponentCallouts
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1272,7 +1272,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1286,7 +1286,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1379,7 +1379,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1393,7 +1393,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

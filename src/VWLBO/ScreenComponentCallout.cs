@@ -1432,7 +1432,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpdtschadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpdtschadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1445,7 +1445,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpdtschadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpdtschadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1546,7 +1546,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpdtschadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpdtschadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1559,7 +1559,7 @@ public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo
             }
             catch (Exception exx)
             {
-                FillMessageObject("cmpmntcmpdtschadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("cmpmntcmpdtschadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1052,7 +1052,7 @@ public virtual Object GetContextValue(String sContextName)
             {
 				return true;
             }catch(Exception exx){
-                 FillMessageObject("cmpmntcmpskadl : PreProcess1()","ILBO0011",exx.Message);
+                 FillMessageObject("cmpmntcmpskadl : PreProcess2()","ILBO0012",exx.Message);
                  throw new Exception(exx.Message,exx);
             }
         }
@@ -1062,7 +1062,7 @@ public virtual Object GetContextValue(String sContextName)
             {
 				return true;
             }catch(Exception exx){
-                 FillMessageObject("cmpmntcmpskadl : PreProcess1()","ILBO0011",exx.Message);
+                 FillMessageObject("cmpmntcmpskadl : PreProcess2()","ILBO0012",exx.Message);
                  throw new Exception(exx.Message,exx);
             }
         }
@@ -1133,7 +1133,7 @@ public virtual Object GetContextValue(String sContextName)
             {
 				return true;
             }catch(Exception exx){
-                 FillMessageObject("cmpmntcmpskadl : PreProcess1()","ILBO0011",exx.Message);
+                 FillMessageObject("cmpmntcmpskadl : PreProcess3()","ILBO0013",exx.Message);
                  throw new Exception(exx.Message,exx);
             }
         }
@@ -1143,7 +1143,7 @@ public virtual Object GetContextValue(String sContextName)
             {
 				return true;
             }catch(Exception exx){
-                 FillMessageObject("cmpmntcmpskadl : PreProcess1()","ILBO0011",exx.Message);
+                 FillMessageObject("cmpmntcmpskadl : PreProcess3()","ILBO0013",exx.Message);
                  throw new Exception(exx.Message,exx);
             }
         }

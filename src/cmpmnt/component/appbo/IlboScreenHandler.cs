@@ -868,7 +868,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpuseschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpuseschadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -925,7 +925,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpuseschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpuseschadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1747,7 +1747,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpuseschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpuseschadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1804,7 +1804,7 @@ namespace ComponentCallouts
             }
             catch (Exception ex)
             {
-                FillMessageObject("cmpmntcmpuseschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("cmpmntcmpuseschadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1435,7 +1435,7 @@ namespace ComponentCallouts
             }
             catch (Exception _Excep)
             {
-                FillMessageObject("cmpmntcmpoppadl : PreProcess1()", "ILBO0011", _Excep.Message);
+                FillMessageObject("cmpmntcmpoppadl : PreProcess2()", "ILBO0012", _Excep.Message);
                 throw new Exception(_Excep.Message, _Excep);
             }
         }
@@ -1450,7 +1450,7 @@ namespace ComponentCallouts
             }
             catch (Exception _Excep)
             {
-                FillMessageObject("cmpmntcmpoppadl : PreProcess1()", "ILBO0011", _Excep.Message);
+                FillMessageObject("cmpmntcmpoppadl : PreProcess2()", "ILBO0012", _Excep.Message);
                 throw new Exception(_Excep.Message, _Excep);
             }
         }
@@ -1551,7 +1551,7 @@ namespace ComponentCallouts
             }
             catch (Exception _Excep)
             {
-                FillMessageObject("cmpmntcmpoppadl : PreProcess1()", "ILBO0011", _Excep.Message);
+                FillMessageObject("cmpmntcmpoppadl : PreProcess3()", "ILBO0013", _Excep.Message);
                 throw new Exception(_Excep.Message, _Excep);
             }
         }
@@ -1566,7 +1566,7 @@ namespace ComponentCallouts
             }
             catch (Exception _Excep)
             {
-                FillMessageObject("cmpmntcmpoppadl : PreProcess1()", "ILBO0011", _Excep.Message);
+                FillMessageObject("cmpmntcmpoppadl : PreProcess3()", "ILBO0013", _Excep.Message);
                 throw new Exception(_Excep.Message, _Excep);
             }
         }
