@@ -1968,7 +1968,7 @@ namespace ComponentCallouts
             {
                 ISessionManager ISManager;
                 ISManager = ((ISessionManager)(HttpContext.Current.Session["SessionManager"]));
-                Ramco.VW.RT.Web.Core.IMessage IMsg = (Ramco.VW.RT.Web.Core.IMessage)ISManager.GetMessageObject();
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception ex)

@@ -1870,7 +1870,7 @@ namespace ComponentCallouts
             try
             {
                 ISessionManager ISManager1 = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg    = (IMessage) ISManager1.GetMessageObject();
+                IMessage IMsg    = ISManager1.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5"); 
             }
             catch (Exception)

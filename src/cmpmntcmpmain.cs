@@ -101,7 +101,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -717,7 +717,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -731,7 +731,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -744,7 +744,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -758,7 +758,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -771,7 +771,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -785,7 +785,7 @@ namespace ComponentCallouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception ex)
             {
