@@ -498,10 +498,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                IControl retObject = null;
-
-                return retObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -542,10 +539,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                string retStr = "";
-
-                return retStr;
+                return "";
             }
             catch (Exception ex)
             {
@@ -586,10 +580,7 @@ namespace ComponentCallouts
         {
             try
             {
-                //Declaration
-                long retLongVal = 1;
-
-                return retLongVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -640,10 +631,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                IGlobalVariable retObject = null;
-
-                return retObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -833,10 +821,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -890,10 +875,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -947,10 +929,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -991,10 +970,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                object retObj = null;
-
-                return retObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1160,10 +1136,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                string retStr = "";
-
-                return retStr;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1204,10 +1177,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1377,10 +1347,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                IControl retObject = null;
-
-                return retObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1421,10 +1388,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                string retStr = "";
-
-                return retStr;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1465,10 +1429,7 @@ namespace ComponentCallouts
         {
             try
             {
-                //Declaration
-                long retLongVal = 1;
-
-                return retLongVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1519,10 +1480,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                IGlobalVariable retObject = null;
-
-                return retObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1712,10 +1670,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1769,10 +1724,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1826,10 +1778,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                bool retBool = true;
-
-                return retBool;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1870,10 +1819,7 @@ namespace ComponentCallouts
         {
             try
             {
-                // Declaration
-                object retObj = null;
-
-                return retObj;
+                return null;
             }
             catch (Exception exx)
             {
