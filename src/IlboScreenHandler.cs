@@ -1917,7 +1917,7 @@ namespace ComponentCallouts
                 Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
