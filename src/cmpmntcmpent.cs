@@ -1869,8 +1869,8 @@ namespace ComponentCallouts
         {
             try
             {
-                ISessionManager ISManager1 = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg    = ISManager1.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg    = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5"); 
             }
             catch (Exception)
