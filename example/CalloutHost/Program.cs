@@ -145,11 +145,11 @@ namespace CalloutHost
             Print("PerformTask_After_Context", oHooks.PerformTask_After_Context(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Print("PerformTask_Before_ExecuteService", oHooks.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Print("ExecuteService_Start", oHooks.ExecuteService_Start(ref sServiceName));
+            bServiceResult = oIlbo.PerformTask(sControlID, sEventName, sEventDetails, out sTargetURL);
+            Print("PerformTask -> " + bServiceResult + ", target URL \"" + sTargetURL + "\"");
             Print("ExecuteService_End", oHooks.ExecuteService_End(ref sServiceName));
             Print("PerformTask_After_ExecuteService", oHooks.PerformTask_After_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Print("PerformTask_End", oHooks.PerformTask_End(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            bool bTaskResult = oIlbo.PerformTask(sControlID, sEventName, sEventDetails, out sTargetURL);
-            Print("PerformTask -> " + bTaskResult + ", target URL \"" + sTargetURL + "\"");
 
             // The async task runs as the host's own call, begun and ended around the hooks.
             AsyncCallback cb = delegate { };
