@@ -79,7 +79,7 @@ namespace CalloutHost
             string sContextName = "OUInstance";
             object sContextValue = 2;
             long nInstance = 1;
-            bool bServiceResult = true;
+            bool bServiceResult;
             XmlDocument xmlDom = new XmlDocument();
             xmlDom.LoadXml("<screen ilbo=\"cmpmnt\"><tab name=\"main\"><dataitem name=\"customer\">C001</dataitem></tab></screen>");
             XmlNode nodeScreenInfo = xmlDom.DocumentElement;
